@@ -10,3 +10,13 @@ internal static class ApplicationConfiguration
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
     }
 }
+
+internal static class Program
+{
+    [System.STAThread]
+    static void Main()
+    {
+        ApplicationConfiguration.Initialize();
+        Application.Run(new SoldaVo.Login());
+    }
+}

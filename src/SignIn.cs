@@ -34,9 +34,8 @@ namespace SoldaVo
             if (sIn_Btn != null)
             {
                 sIn_Btn.Enabled = enabled;
-                // The current text is kept when enabling, so re-enabling does not restore "Sign
-                // in" after "Initializing..." was shown.
-                sIn_Btn.Text = enabled ? sIn_Btn.Text : "Initializing...";
+                // Enabling puts back "Sign in" only when the button still shows "Initializing...".
+                sIn_Btn.Text = enabled ? (sIn_Btn.Text == "Initializing..." ? "Sign in" : sIn_Btn.Text) : "Initializing...";
             }
         }
 

@@ -86,9 +86,9 @@ internal static class Updater
                    HttpCompletionOption.ResponseHeadersRead, limit.Token).ConfigureAwait(false))
         {
             response.EnsureSuccessStatusCode();
-            await using var input = await response.Content
+            using var input = await response.Content
                 .ReadAsStreamAsync(limit.Token).ConfigureAwait(false);
-            await using var output = new FileStream(part, FileMode.Create, FileAccess.Write,
+            using var output = new FileStream(part, FileMode.Create, FileAccess.Write,
                 FileShare.None, 64 * 1024, useAsync: true);
             byte[] buffer = new byte[64 * 1024];
             long total = 0;

@@ -1,0 +1,134 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SoldaVo.Tests
+{
+    /// <summary>Runs test bodies on a UI thread of their own and works the program's controls as a user would.</summary>
+    internal static class Ui
+    {
+        private static WindowsFormsSynchronizationContext context;
+        private static readonly AutoResetEvent loopEnded = new AutoResetEvent(false);
+
+        static Ui()
+        {
+            // The program's AppData folder (saved key, ui.json, windows-tweaks.json) goes to a folder of the tests'.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "soldavo-tests-" + Process.GetCurrentProcess().Id));
+            // Mono's Windows Forms serves one UI thread a process: every test runs on this one, and its
+            // message loop starts again whenever the program under test ends it (Application.Exit).
+            var ready = new TaskCompletionSource<WindowsFormsSynchronizationContext>();
+            var ended = loopEnded;
+            var thread = new Thread(() =>
+            {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+                var uiContext = new WindowsFormsSynchronizationContext();
+                SynchronizationContext.SetSynchronizationContext(uiContext);
+                ready.SetResult(uiContext);
+                while (true)
+                {
+                    try { Application.Run(new ApplicationContext()); }
+                    catch (Exception e) { Console.Error.WriteLine("UI thread: " + e); }
+                    ended.Set();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            context = ready.Task.Result;
+        }
+
+        /// <summary>
+        /// Runs body on the UI thread. Returns true when the program under test ended the message
+        /// loop itself (Application.Exit) before body finished.
+        /// </summary>
+        public static bool Run(Func<Task> body, int seconds = 60)
+        {
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            loopEnded.Reset();
+            context.Post(async _ =>
+            {
+                try { await body(); }
+                catch (Exception e) { error = e; }
+                done.Set();
+            }, null);
+            int which = WaitHandle.WaitAny(new[] { done.WaitHandle, loopEnded }, seconds * 1000);
+            if (which == WaitHandle.WaitTimeout) throw new TimeoutException("The UI test did not finish in " + seconds + " s.");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+            return which == 1;
+        }
+
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+
+        /// <summary>A click as the mouse gives it: a check box flips first, then the Click handlers run.</summary>
+        public static void Click(Control control) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+
+        public static async Task Until(Func<bool> condition, string what, int seconds = 15)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.Elapsed.TotalSeconds > seconds) throw new TimeoutException("Waited in vain for: " + what);
+                await Task.Delay(25);
+            }
+        }
+
+        /// <summary>Waits for a message box with this caption, closes it and returns its text.</summary>
+        public static async Task<string> Dialog(string caption, int seconds = 15)
+        {
+            var field = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Form box = null;
+            await Until(() =>
+            {
+                try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => field.DeclaringType.IsInstanceOfType(f) && f.Text == caption); }
+                catch (InvalidOperationException) { }
+                return box != null;
+            }, "a message box \"" + caption + "\"", seconds);
+            string text = (string)field.GetValue(box);
+            box.BeginInvoke(new Action(box.Close));
+            return text;
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+
+    /// <summary>The licence-server stand-in of stubs/LicenseServer, started once for the tests.</summary>
+    internal static class LicenseServerStandIn
+    {
+        private static readonly Lazy<string> address = new Lazy<string>(Start);
+
+        public static string Address => address.Value;
+
+        private static string Start()
+        {
+            string root = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root);
+            string dll = Directory.GetFiles(Path.Combine(root, "stubs", "LicenseServer", "bin"), "LicenseServer.dll", SearchOption.AllDirectories)
+                .OrderByDescending(File.GetLastWriteTimeUtc).First();
+            int port = Ui.FreePort();
+            var server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            server.StandardOutput.ReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
+            return "http://127.0.0.1:" + port;
+        }
+    }
+}
