@@ -131,4 +131,31 @@ namespace SoldaVo.Tests
             return "http://127.0.0.1:" + port;
         }
     }
+
+    /// <summary>The stand-ins for cmd.exe and powershell.exe in stubs/windows, first on PATH, and their log.</summary>
+    internal static class WindowsStandIn
+    {
+        public static readonly string Log = Path.Combine(Path.GetTempPath(), "soldavo-windows-" + Process.GetCurrentProcess().Id + ".log");
+
+        static WindowsStandIn()
+        {
+            string root = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs", "windows") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("SOLDAVO_WINDOWS_LOG", Log);
+        }
+
+        public static string[] Entries() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
+
+        /// <summary>Clears the log, runs the action, and returns what the stand-ins logged once they are quiet.</summary>
+        public static async Task<string> Record(Action action)
+        {
+            File.Delete(Log);
+            action();
+            await Ui.Until(() => Entries().Length > 0, "a command in the stand-ins' log");
+            int count;
+            do { count = Entries().Length; await Task.Delay(400); } while (Entries().Length != count);
+            return string.Join("\n", Entries());
+        }
+    }
 }

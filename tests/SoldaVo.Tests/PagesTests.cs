@@ -1,0 +1,145 @@
+using System.IO;
+using System.Text;
+using Guna.UI2.WinForms;
+using Vortex.Ui;
+
+namespace SoldaVo.Tests
+{
+    /// <summary>The pages as Tweaks builds and hosts them.</summary>
+    public class PagesTests
+    {
+        private static readonly (string Button, Type Page, int[] Switches)[] Pages =
+        {
+            ("generalBtn", typeof(generalPage), new[] { 1, 2, 3, 4, 5, 6, 9, 10, 11, 12, 13, 14, 15, 16 }),
+            ("ramBtn", typeof(ramPage), new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
+            ("usbBtn", typeof(usbPage), new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
+            ("networkBtn", typeof(networkPage), new[] { 1, 2, 3, 4, 5, 6, 8 }),
+            ("biosBtn", typeof(biosPage), new int[0]),
+        };
+
+        private static Control Page(Tweaks tweaks, Type type) => tweaks.Controls.Cast<Control>().Single(c => c.GetType() == type);
+
+        private static Guna2CustomCheckBox Switch(Control page, int number) => Ui.Field<Guna2CustomCheckBox>(page, "guna2CustomCheckBox" + number);
+
+        [Fact]
+        public void Each_button_shows_its_page() => Ui.Run(async () =>
+        {
+            using var tweaks = new Tweaks();
+            tweaks.Show();
+            foreach (var (button, type, _) in Pages)
+            {
+                Ui.Click(Ui.Field<Guna2Button>(tweaks, button));
+                var page = Page(tweaks, type);
+                Assert.Equal(0, tweaks.Controls.GetChildIndex(page));
+                Assert.Equal(new Rectangle(212, 8, 660, 581), page.Bounds);
+            }
+        });
+
+        [Fact]
+        public void A_switch_runs_its_command_checked_and_unchecked() => Ui.Run(async () =>
+        {
+            using var tweaks = new Tweaks();
+            var general = Page(tweaks, typeof(generalPage));
+            // Windows hands cmd.exe the whole line; here each argument arrives on its own, unquoted unless it holds a space.
+            const string Key = "reg add HKCU\\Software\\Microsoft\\Windows\\CurrentVersion\\ContentDeliveryManager /v SilentInstalledAppsEnabled /t REG_DWORD";
+            Assert.Equal("cmd.exe /c " + Key + " /d 0 /f", await WindowsStandIn.Record(() => Ui.Click(Switch(general, 2))));
+            Assert.Equal("cmd.exe /c " + Key + " /d 1 /f", await WindowsStandIn.Record(() => Ui.Click(Switch(general, 2))));
+
+            string script = await WindowsStandIn.Record(() => Ui.Click(Switch(general, 1)));
+            Assert.StartsWith("powershell.exe -NoProfile -ExecutionPolicy Bypass -File " + Path.GetTempPath(), script);
+            Assert.Contains("Set-Disk -Number $_.Number -IsWriteCacheEnabled $true", script);
+
+            // Every other switch of the four tweak pages reaches Windows too, both ways.
+            foreach (var (_, type, switches) in Pages)
+                foreach (int number in switches)
+                {
+                    var box = Switch(Page(tweaks, type), number);
+                    string on = await WindowsStandIn.Record(() => Ui.Click(box));
+                    string off = await WindowsStandIn.Record(() => Ui.Click(box));
+                    Assert.Matches("^(cmd.exe /c (reg|powercfg) |powershell.exe -NoProfile)", on);
+                    Assert.Matches("^(cmd.exe /c (reg|powercfg) |powershell.exe -NoProfile)", off);
+                }
+        }, 300);
+
+        [Fact]
+        public void Used_follows_the_switches_on_each_page() => Ui.Run(async () =>
+        {
+            using var tweaks = new Tweaks();
+            foreach (var (_, type, switches) in Pages.Where(p => p.Switches.Length > 0))
+            {
+                var page = Page(tweaks, type);
+                var counted = switches.Where(n => !(type == typeof(generalPage) && (n == 7 || n == 8))).ToArray();
+                string Expected() => $"Used {counted.Count(n => Switch(page, n).Checked)} / {counted.Length}";
+                var label = Ui.Field<Guna2HtmlLabel>(page, "guna2HtmlLabel7");
+                Assert.Equal(Expected(), label.Text);
+                await WindowsStandIn.Record(() => Ui.Click(Switch(page, counted.Last())));
+                Assert.Equal(Expected(), label.Text);
+            }
+        });
+
+        [Fact]
+        public void A_card_grid_scrolls_to_its_last_card_and_back() => Ui.Run(async () =>
+        {
+            using var tweaks = new Tweaks();
+            tweaks.Show();
+            var grid = Ui.Field<VortexPanel>(Page(tweaks, typeof(generalPage)), "vortexPanel1");
+            var last = grid.Controls.Cast<Control>().OrderBy(c => ((Point)c.Tag).Y).Last();
+            Assert.True(last.Bottom > grid.ClientSize.Height);
+            Wheel(grid, -120 * 30);
+            Assert.InRange(grid.ClientSize.Height - last.Bottom, 0, 40);
+            Wheel(grid, 120 * 30);
+            Assert.Equal(0, grid.VerticalScrollValue);
+
+            // Drag the scrollbar's thumb from the top of the track to the bottom.
+            int x = grid.Width - grid.ScrollbarOffset - grid.ScrollbarThickness / 2;
+            int top = (grid.Height - grid.VerticalScrollbarLength) / 2;
+            Mouse(grid, "OnMouseDown", x, top + 2);
+            Mouse(grid, "OnMouseMove", x, top + grid.VerticalScrollbarLength + 50);
+            Mouse(grid, "OnMouseUp", x, top + grid.VerticalScrollbarLength + 50);
+            Assert.InRange(grid.ClientSize.Height - last.Bottom, 0, 40);
+            Mouse(grid, "OnMouseDown", x, top - 10 + grid.VerticalScrollbarLength);
+            Mouse(grid, "OnMouseMove", x, -100);
+            Mouse(grid, "OnMouseUp", x, -100);
+            Assert.Equal(0, grid.VerticalScrollValue);
+            Assert.Equal(((Point)last.Tag).Y, last.Top);
+        });
+
+        [Fact]
+        public void Bios_start_shows_its_notice() => Ui.Run(async () =>
+        {
+            using var tweaks = new Tweaks();
+            var dialog = Ui.Dialog("");
+            Ui.Click(Ui.Field<Guna2GradientButton>(Page(tweaks, typeof(biosPage)), "helpBtn"));
+            Assert.Equal("Feature Coming Soon ! Stay Close", await dialog);
+        });
+
+        [Fact]
+        public void Scrolling_stops_at_the_top_and_at_the_end_of_the_content() => Ui.Run(async () =>
+        {
+            using var panel = new VortexPanel { EnableCustomScrollbar = true, Size = new Size(100, 100), AutoScrollMargin = new Size(0, 20) };
+            panel.Controls.Add(new Panel { Location = new Point(0, 200), Tag = new Point(0, 200), Size = new Size(50, 50) });
+            panel.VerticalScrollValue = -30;
+            Assert.Equal(0, panel.VerticalScrollValue);
+            panel.VerticalScrollValue = 1000;
+            Assert.Equal(170, panel.VerticalScrollValue);
+            Assert.Equal(new Point(0, 30), panel.Controls[0].Location);
+        });
+
+        [Fact]
+        public void A_script_file_is_a_new_utf8_ps1_with_a_bom_in_the_temp_folder()
+        {
+            string first = ScriptFile.Write("Write-Output 'é'"), second = ScriptFile.Write("x");
+            Assert.NotEqual(first, second);
+            Assert.Equal(Path.GetFullPath(Path.GetTempPath()), Path.GetDirectoryName(first) + Path.DirectorySeparatorChar);
+            Assert.Equal(".ps1", Path.GetExtension(first));
+            Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }.Concat(Encoding.UTF8.GetBytes("Write-Output 'é'")), File.ReadAllBytes(first));
+        }
+
+        private static void Wheel(Control control, int delta) =>
+            Mouse(control, "OnMouseWheel", 10, 10, delta);
+
+        private static void Mouse(Control control, string method, int x, int y, int delta = 0) =>
+            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, delta) });
+    }
+}
