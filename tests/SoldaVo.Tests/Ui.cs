@@ -84,6 +84,8 @@ namespace SoldaVo.Tests
             }
         }
 
+        private static readonly System.Collections.Generic.HashSet<Form> closed = new System.Collections.Generic.HashSet<Form>();
+
         /// <summary>Waits for a message box with this caption, closes it and returns its text.</summary>
         public static async Task<string> Dialog(string caption, int seconds = 15)
         {
@@ -92,10 +94,11 @@ namespace SoldaVo.Tests
             Form box = null;
             await Until(() =>
             {
-                try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => field.DeclaringType.IsInstanceOfType(f) && f.Text == caption); }
+                try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => field.DeclaringType.IsInstanceOfType(f) && f.Text == caption && !closed.Contains(f)); }
                 catch (InvalidOperationException) { }
                 return box != null;
             }, "a message box \"" + caption + "\"", seconds);
+            closed.Add(box);
             string text = (string)field.GetValue(box);
             box.BeginInvoke(new Action(box.Close));
             return text;
