@@ -11,6 +11,7 @@ namespace SoldaVo.Tests
         private static readonly (string Button, Type Page, int[] Switches)[] Pages =
         {
             ("generalBtn", typeof(generalPage), new[] { 1, 2, 3, 4, 5, 6, 9, 10, 11, 12, 13, 14, 15, 16 }),
+            ("cpuBtn", typeof(cpuPage), Enumerable.Range(1, 16).ToArray()),
             ("ramBtn", typeof(ramPage), new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
             ("usbBtn", typeof(usbPage), new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
             ("networkBtn", typeof(networkPage), new[] { 1, 2, 3, 4, 5, 6, 8 }),
@@ -102,6 +103,24 @@ namespace SoldaVo.Tests
             Mouse(grid, "OnMouseUp", x, -100);
             Assert.Equal(0, grid.VerticalScrollValue);
             Assert.Equal(((Point)last.Tag).Y, last.Top);
+        });
+
+        [Fact]
+        public void Cpu_cards_scroll_to_the_last_and_set_their_powercfg_values() => Ui.Run(async () =>
+        {
+            using var tweaks = new Tweaks();
+            tweaks.Show();
+            var cpu = Page(tweaks, typeof(cpuPage));
+            var grid = Ui.Field<VortexPanel>(cpu, "vortexPanel1");
+            Assert.Equal(16, grid.Controls.OfType<VortexPanel>().Count(c => c.Controls.OfType<Guna2CustomCheckBox>().Any()));
+            grid.VerticalScrollValue = int.MaxValue;
+            Assert.Equal(grid.ClientSize.Height - grid.AutoScrollMargin.Height, grid.Controls.Cast<Control>().Max(c => c.Bottom));
+
+            const string Apply = " & powercfg /setactive scheme_current";
+            Assert.Equal("cmd.exe /c powercfg /setacvalueindex scheme_current sub_processor IDLEDISABLE 1" + Apply, await WindowsStandIn.Record(() => Ui.Click(Switch(cpu, 4))));
+            Assert.Equal("cmd.exe /c powercfg /setacvalueindex scheme_current sub_processor IDLEDISABLE 0" + Apply, await WindowsStandIn.Record(() => Ui.Click(Switch(cpu, 4))));
+            Assert.Equal("cmd.exe /c powercfg /hibernate off", await WindowsStandIn.Record(() => Ui.Click(Switch(cpu, 9))));
+            Assert.Equal("cmd.exe /c powercfg /hibernate on", await WindowsStandIn.Record(() => Ui.Click(Switch(cpu, 9))));
         });
 
         [Fact]
