@@ -8,14 +8,15 @@ namespace SoldaVo.Tests
     /// <summary>The pages as Tweaks builds and hosts them.</summary>
     public class PagesTests
     {
-        private static readonly (string Button, Type Page, int[] Switches)[] Pages =
+        private static readonly (string Button, Type Page, int Cards, int[] Switches)[] Pages =
         {
-            ("generalBtn", typeof(generalPage), new[] { 1, 2, 3, 4, 5, 6, 9, 10, 11, 12, 13, 14, 15, 16 }),
-            ("cpuBtn", typeof(cpuPage), Enumerable.Range(1, 16).ToArray()),
-            ("ramBtn", typeof(ramPage), new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
-            ("usbBtn", typeof(usbPage), new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
-            ("networkBtn", typeof(networkPage), new[] { 1, 2, 3, 4, 5, 6, 8 }),
-            ("biosBtn", typeof(biosPage), new int[0]),
+            ("generalBtn", typeof(generalPage), 16, new[] { 1, 2, 3, 4, 5, 6, 9, 10, 11, 12, 13, 14, 15, 16 }),
+            ("cpuBtn", typeof(cpuPage), 16, Enumerable.Range(1, 16).ToArray()),
+            ("ramBtn", typeof(ramPage), 9, new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
+            ("usbBtn", typeof(usbPage), 9, new[] { 1, 2, 3, 4, 5, 6, 7, 8, 16 }),
+            ("networkBtn", typeof(networkPage), 7, new[] { 1, 2, 3, 4, 5, 6, 8 }),
+            ("biosBtn", typeof(biosPage), 0, new int[0]),
+            ("advancedBtn", typeof(advancedPage), 21, Enumerable.Range(1, 21).ToArray()),
         };
 
         private static Control Page(Tweaks tweaks, Type type) => tweaks.Controls.Cast<Control>().Single(c => c.GetType() == type);
@@ -23,16 +24,21 @@ namespace SoldaVo.Tests
         private static Guna2CustomCheckBox Switch(Control page, int number) => Ui.Field<Guna2CustomCheckBox>(page, "guna2CustomCheckBox" + number);
 
         [Fact]
-        public void Each_button_shows_its_page() => Ui.Run(async () =>
+        public void Each_button_shows_its_page_and_its_cards_scroll_to_the_last() => Ui.Run(async () =>
         {
             using var tweaks = new Tweaks();
             tweaks.Show();
-            foreach (var (button, type, _) in Pages)
+            foreach (var (button, type, cards, _) in Pages)
             {
                 Ui.Click(Ui.Field<Guna2Button>(tweaks, button));
                 var page = Page(tweaks, type);
                 Assert.Equal(0, tweaks.Controls.GetChildIndex(page));
                 Assert.Equal(new Rectangle(212, 8, 660, 581), page.Bounds);
+                if (cards == 0) continue;
+                var grid = Ui.Field<VortexPanel>(page, "vortexPanel1");
+                Assert.Equal(cards, grid.Controls.OfType<VortexPanel>().Count(c => c.Controls.OfType<Guna2CustomCheckBox>().Any()));
+                grid.VerticalScrollValue = int.MaxValue;
+                Assert.Equal(grid.ClientSize.Height - grid.AutoScrollMargin.Height, grid.Controls.Cast<Control>().Max(c => c.Bottom));
             }
         });
 
@@ -51,14 +57,14 @@ namespace SoldaVo.Tests
             Assert.Contains("Set-Disk -Number $_.Number -IsWriteCacheEnabled $true", script);
 
             // Every other switch of the four tweak pages reaches Windows too, both ways.
-            foreach (var (_, type, switches) in Pages)
+            foreach (var (_, type, _, switches) in Pages)
                 foreach (int number in switches)
                 {
                     var box = Switch(Page(tweaks, type), number);
                     string on = await WindowsStandIn.Record(() => Ui.Click(box));
                     string off = await WindowsStandIn.Record(() => Ui.Click(box));
-                    Assert.Matches("^(cmd.exe /c (reg|powercfg) |powershell.exe -NoProfile)", on);
-                    Assert.Matches("^(cmd.exe /c (reg|powercfg) |powershell.exe -NoProfile)", off);
+                    Assert.Matches("^(cmd.exe /c (reg|powercfg|fsutil|schtasks) |powershell.exe -NoProfile)", on);
+                    Assert.Matches("^(cmd.exe /c (reg|powercfg|fsutil|schtasks) |powershell.exe -NoProfile)", off);
                 }
         }, 300);
 
@@ -66,7 +72,7 @@ namespace SoldaVo.Tests
         public void Used_follows_the_switches_on_each_page() => Ui.Run(async () =>
         {
             using var tweaks = new Tweaks();
-            foreach (var (_, type, switches) in Pages.Where(p => p.Switches.Length > 0))
+            foreach (var (_, type, _, switches) in Pages.Where(p => p.Switches.Length > 0))
             {
                 var page = Page(tweaks, type);
                 var counted = switches.Where(n => !(type == typeof(generalPage) && (n == 7 || n == 8))).ToArray();
@@ -106,16 +112,10 @@ namespace SoldaVo.Tests
         });
 
         [Fact]
-        public void Cpu_cards_scroll_to_the_last_and_set_their_powercfg_values() => Ui.Run(async () =>
+        public void Cpu_switches_set_their_powercfg_values() => Ui.Run(async () =>
         {
             using var tweaks = new Tweaks();
-            tweaks.Show();
             var cpu = Page(tweaks, typeof(cpuPage));
-            var grid = Ui.Field<VortexPanel>(cpu, "vortexPanel1");
-            Assert.Equal(16, grid.Controls.OfType<VortexPanel>().Count(c => c.Controls.OfType<Guna2CustomCheckBox>().Any()));
-            grid.VerticalScrollValue = int.MaxValue;
-            Assert.Equal(grid.ClientSize.Height - grid.AutoScrollMargin.Height, grid.Controls.Cast<Control>().Max(c => c.Bottom));
-
             const string Apply = " & powercfg /setactive scheme_current";
             Assert.Equal("cmd.exe /c powercfg /setacvalueindex scheme_current sub_processor IDLEDISABLE 1" + Apply, await WindowsStandIn.Record(() => Ui.Click(Switch(cpu, 4))));
             Assert.Equal("cmd.exe /c powercfg /setacvalueindex scheme_current sub_processor IDLEDISABLE 0" + Apply, await WindowsStandIn.Record(() => Ui.Click(Switch(cpu, 4))));
