@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using SoldaVo.Properties;
-using SoldaVo.Helpers;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
@@ -528,6 +529,97 @@ Get-CimInstance Win32_VideoController | Select-Object -ExpandProperty PNPDeviceI
     $aff = ""HKLM:\SYSTEM\CurrentControlSet\Enum\$_\Device Parameters\Interrupt Management\Affinity Policy""
     if (Test-Path $aff) {{ Set-ItemProperty -Path $aff -Name 'DevicePriority' -Value {affVal} }}
 }}");// graphics MSI mode
+        }
+
+        /// <summary>
+        /// Wraps a script body in the loop the NVIDIA handlers use: every adapter whose PNP ID
+        /// starts with VEN_10DE, with $cls set to its driver's key under Control\Class.
+        /// </summary>
+        private static string ForEachNvidiaAdapter(string body) => @"
+Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_10DE*' } | ForEach-Object {
+    $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
+    $cls = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv""
+" + body + @"
+}";
+
+        /// <summary>
+        /// Ticked writes each DWORD on every NVIDIA adapter; unticked deletes them again, as the
+        /// driver has none of them by default.
+        /// </summary>
+        private Task SetNvidiaValuesAsync(bool on, params (string Name, int Value)[] values) =>
+            RunPowerShellAsync(ForEachNvidiaAdapter(string.Join("\n", values.Select(v => on
+                ? $"    New-ItemProperty -Path $cls -Name '{v.Name}' -PropertyType DWord -Value {v.Value} -Force"
+                : $"    Remove-ItemProperty -Path $cls -Name '{v.Name}' -ErrorAction SilentlyContinue"))));
+
+        private void gotoNVIDIA_Click(object sender, EventArgs e)
+        {
+            _amd = false;
+            nvidiaPage.BringToFront();
+            UpdateCounter();
+        }
+
+        private void gotoAMD_Click(object sender, EventArgs e)
+        {
+            _amd = true;
+            amdPage.BringToFront();
+            UpdateCounter();
+        }
+
+        private void amdPage_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private async void guna2CustomCheckBox25_Click(object sender, EventArgs e)
+        {
+            UpdateCounter();
+            // Windows has no projection policy by default, so unticking deletes it.
+            if (guna2CustomCheckBox25.Checked)
+                await RunCommandAsync("reg add \"HKLM\\SOFTWARE\\Policies\\Microsoft\\Windows\\Connect\" /v AllowProjectionToPC /t REG_DWORD /d 0 /f");
+            else
+                await RunCommandAsync("reg delete \"HKLM\\SOFTWARE\\Policies\\Microsoft\\Windows\\Connect\" /v AllowProjectionToPC /f");
+        }
+
+        private async void guna2CustomCheckBox26_Click(object sender, EventArgs e)
+        {
+            UpdateCounter();
+            string val = guna2CustomCheckBox26.Checked ? "0" : "1";
+            await RunCommandAsync($"reg add \"HKLM\\SOFTWARE\\NVIDIA Corporation\\NvControlPanel2\\Client\" /v OptInOrOutPreference /t REG_DWORD /d {val} /f & reg add \"HKLM\\SOFTWARE\\NVIDIA Corporation\\Global\\FTS\" /v EnableRID44231 /t REG_DWORD /d {val} /f & reg add \"HKLM\\SOFTWARE\\NVIDIA Corporation\\Global\\FTS\" /v EnableRID64640 /t REG_DWORD /d {val} /f & reg add \"HKLM\\SOFTWARE\\NVIDIA Corporation\\Global\\FTS\" /v EnableRID66610 /t REG_DWORD /d {val} /f");
+        }
+
+        private async void guna2CustomCheckBox27_Click(object sender, EventArgs e)
+        {
+            UpdateCounter();
+            await SetNvidiaValuesAsync(guna2CustomCheckBox27.Checked,
+                ("LogWarningEntries", 0), ("LogErrorEntries", 0), ("LogEventEntries", 0), ("LogPagingEntries", 0));
+        }
+
+        private async void guna2CustomCheckBox28_Click(object sender, EventArgs e)
+        {
+            UpdateCounter();
+            await SetNvidiaValuesAsync(guna2CustomCheckBox28.Checked, ("RMHdcpKeyglobZero", 1));
+        }
+
+        private async void guna2CustomCheckBox29_Click(object sender, EventArgs e)
+        {
+            UpdateCounter();
+            await SetNvidiaValuesAsync(guna2CustomCheckBox29.Checked, ("DisableDynamicPstate", 1));
+        }
+
+        private async void guna2CustomCheckBox30_Click(object sender, EventArgs e)
+        {
+            UpdateCounter();
+            // The driver-profile values that keep the GPU at its highest performance level.
+            await SetNvidiaValuesAsync(guna2CustomCheckBox30.Checked,
+                ("PerfLevelSrc", 0x2222), ("PowerMizerEnable", 1), ("PowerMizerLevel", 1), ("PowerMizerLevelAC", 1));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
