@@ -28,18 +28,8 @@ namespace Vortex.UI
             }
         }
 
-        private GraphicsPath Outline(float inset)
-        {
-            var r = new RectangleF(inset, inset, _form.Width - 1 - 2 * inset, _form.Height - 1 - 2 * inset);
-            float d = Math.Max(1, Math.Min(Rounding * 2, Math.Min(r.Width, r.Height)));
-            var path = new GraphicsPath();
-            path.AddArc(r.X, r.Y, d, d, 180, 90);
-            path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-            path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-            path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-            path.CloseFigure();
-            return path;
-        }
+        private GraphicsPath Outline(float inset) => Vortex.Ui.VortexPanel.Rounded(
+            new RectangleF(inset, inset, _form.Width - 1 - 2 * inset, _form.Height - 1 - 2 * inset), Rounding);
 
         private void FormChanged(object sender, EventArgs e)
         {
