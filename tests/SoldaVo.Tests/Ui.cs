@@ -16,7 +16,7 @@ namespace SoldaVo.Tests
     /// <summary>Runs test bodies on a UI thread of their own and works the program's controls as a user would.</summary>
     internal static class Ui
     {
-        private static WindowsFormsSynchronizationContext context;
+        private static CountingContext context;
         private static readonly AutoResetEvent loopEnded = new AutoResetEvent(false);
 
         static Ui()
@@ -25,18 +25,19 @@ namespace SoldaVo.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "soldavo-tests-" + Process.GetCurrentProcess().Id));
             // Mono's Windows Forms serves one UI thread a process: every test runs on this one, and its
             // message loop starts again whenever the program under test ends it (Application.Exit).
-            var ready = new TaskCompletionSource<WindowsFormsSynchronizationContext>();
+            var ready = new TaskCompletionSource<CountingContext>();
             var ended = loopEnded;
             var thread = new Thread(() =>
             {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
-                var uiContext = new WindowsFormsSynchronizationContext();
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                var uiContext = new CountingContext();
                 SynchronizationContext.SetSynchronizationContext(uiContext);
                 ready.SetResult(uiContext);
                 while (true)
                 {
                     try { Application.Run(new ApplicationContext()); }
-                    catch (Exception e) { Console.Error.WriteLine("UI thread: " + e); }
+                    catch (Exception e) when (!(e is ThreadAbortException)) { Console.Error.WriteLine("UI thread: " + e); }
                     ended.Set();
                 }
             });
@@ -67,6 +68,23 @@ namespace SoldaVo.Tests
             return which == 1;
         }
 
+        /// <summary>
+        /// The UI thread's context: Windows Forms' own, counting the async void handlers (and test
+        /// bodies) still running on it.
+        /// </summary>
+        private sealed class CountingContext : SynchronizationContext
+        {
+            private readonly WindowsFormsSynchronizationContext inner = new WindowsFormsSynchronizationContext();
+            public int Running;
+            public override void Post(SendOrPostCallback d, object state) => inner.Post(d, state);
+            public override void Send(SendOrPostCallback d, object state) => inner.Send(d, state);
+            public override void OperationStarted() => Interlocked.Increment(ref Running);
+            public override void OperationCompleted() => Interlocked.Decrement(ref Running);
+            public override SynchronizationContext CreateCopy() => this;
+        }
+
+        public static int RunningHandlers => context.Running;
+
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
 
@@ -94,7 +112,7 @@ namespace SoldaVo.Tests
             Form box = null;
             await Until(() =>
             {
-                try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => field.DeclaringType.IsInstanceOfType(f) && f.Text == caption && !closed.Contains(f)); }
+                try { box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => field.DeclaringType.IsInstanceOfType(f) && f.Text == caption && !closed.Contains(f) && f.Visible && field.GetValue(f) != null); }
                 catch (InvalidOperationException) { }
                 return box != null;
             }, "a message box \"" + caption + "\"", seconds);
@@ -150,15 +168,37 @@ namespace SoldaVo.Tests
 
         public static string[] Entries() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
 
-        /// <summary>Clears the log, runs the action, and returns what the stand-ins logged once they are quiet.</summary>
+        /// <summary>
+        /// Clears the log, runs the action (a click), waits until the handlers it started have
+        /// finished and the stand-ins they launched have exited, and returns what those logged.
+        /// </summary>
         public static async Task<string> Record(Action action)
         {
+            await Ui.Until(() => !StandInsRunning(), "the stand-ins of the last click to exit");
             File.Delete(Log);
+            int before = Ui.RunningHandlers;
             action();
-            await Ui.Until(() => Entries().Length > 0, "a command in the stand-ins' log");
-            int count;
-            do { count = Entries().Length; await Task.Delay(400); } while (Entries().Length != count);
+            await Ui.Until(() => Ui.RunningHandlers <= before && !StandInsRunning(), "the click's handlers and stand-ins to finish", 60);
             return string.Join("\n", Entries());
+        }
+
+        /// <summary>Whether a cmd.exe or powershell.exe stand-in started by this process is still running.</summary>
+        private static bool StandInsRunning()
+        {
+            string me = Process.GetCurrentProcess().Id.ToString();
+            foreach (string dir in Directory.GetDirectories("/proc"))
+            {
+                try
+                {
+                    string stat = File.ReadAllText(Path.Combine(dir, "stat"));
+                    string[] fields = stat.Substring(stat.LastIndexOf(')') + 2).Split(' ');
+                    string command = File.ReadAllText(Path.Combine(dir, "cmdline"));
+                    if (fields[1] == me && fields[0] != "Z" && (command.Contains("cmd.exe") || command.Contains("powershell.exe"))) return true;
+                }
+                catch (IOException) { }
+                catch (UnauthorizedAccessException) { }
+            }
+            return false;
         }
     }
 }
