@@ -14,7 +14,7 @@ namespace SoldaVo.Tests
         private static UpdateInfo Check(string body, string signing = "valid", int status = 200, string version = "1.0.0")
         {
             using var key = new RSACryptoServiceProvider(2048);
-            using var other = new RSACryptoServiceProvider(2048);
+            using var other = signing == "other key" ? new RSACryptoServiceProvider(2048) : null;
             int port = Ui.FreePort();
             using var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
@@ -24,7 +24,7 @@ namespace SoldaVo.Tests
                 var context = listener.GetContext();
                 Assert.Equal("/api/app/update?version=" + version, context.Request.Url.PathAndQuery);
                 byte[] bytes = Encoding.UTF8.GetBytes(body);
-                var signer = signing == "other key" ? other : key;
+                var signer = other ?? key;
                 if (signing != "unsigned")
                     context.Response.Headers["X-Signature"] = Convert.ToBase64String(signer.SignData(bytes, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
                 if (signing == "tampered") bytes = Encoding.UTF8.GetBytes(body.Replace("2.0.0", "3.0.0"));

@@ -29,7 +29,6 @@ namespace SoldaVo.Tests
 
         private static void Fresh()
         {
-            WindowsStandIn.Entries();
             if (File.Exists(StatePath)) File.Delete(StatePath);
         }
 
