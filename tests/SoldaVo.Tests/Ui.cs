@@ -58,6 +58,10 @@ namespace SoldaVo.Tests
             loopEnded.Reset();
             context.Post(async _ =>
             {
+                // Each test starts with no window of an earlier one left: Application.Exit walks every
+                // open form, and Login builds a hidden Tweaks in advance even after its test ended.
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToArray()) form.Dispose();
+                Globals.PreparedTweaks = null;
                 try { await body(); }
                 catch (Exception e) { error = e; }
                 done.Set();
