@@ -171,7 +171,8 @@ namespace SoldaVo
                         FileName = "cmd.exe",
                         Arguments = "/c " + command,
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas",
                     });
                 }
@@ -195,7 +196,8 @@ namespace SoldaVo
                         FileName = "powershell.exe",
                         Arguments = "-NoProfile -ExecutionPolicy Bypass -File \"" + ScriptFile.Write(script) + "\"",
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas",
                     });
                 }
@@ -247,9 +249,8 @@ namespace SoldaVo
         private async void guna2CustomCheckBox6_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            // This command takes no input from the checkbox, so it writes the same value whether
-            // the box is checked or not.
-            await RunCommandAsync("reg add \"HKLM\\SYSTEM\\CurrentControlSet\\Control\\Power\\PowerSettings\\238C9FA8-0AAD-41ED-83F4-97BE242C8F20\\7bc4a2f9-d8fc-4469-b07b-33eb785aaca0\" /v Attributes /t REG_DWORD /d 2 /f");
+            string Value = guna2CustomCheckBox6.Checked ? "2" : "1";
+            await RunCommandAsync("reg add \"HKLM\\SYSTEM\\CurrentControlSet\\Control\\Power\\PowerSettings\\238C9FA8-0AAD-41ED-83F4-97BE242C8F20\\7bc4a2f9-d8fc-4469-b07b-33eb785aaca0\" /v Attributes /t REG_DWORD /d " + Value + " /f");
         }
 
         private async void guna2CustomCheckBox9_Click(object sender, EventArgs e)
@@ -277,9 +278,9 @@ namespace SoldaVo
             }
             else
             {
-                // The unchecked branch writes only the three HKCU values; AllowGameDVR under HKLM
-                // keeps whatever value it last had.
-                await RunCommandAsync("reg add \"HKCU\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\GameDVR\" /v AppCaptureEnabled /t REG_DWORD /d 1 /f & reg add \"HKCU\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\GameDVR\" /v GameDVR_Enabled /t REG_DWORD /d 1 /f & reg add \"HKCU\\System\\GameConfigStore\" /v GameDVR_Enabled /t REG_DWORD /d 1 /f");
+                // The unchecked branch writes the three HKCU values and removes AllowGameDVR
+                // under HKLM.
+                await RunCommandAsync("reg add \"HKCU\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\GameDVR\" /v AppCaptureEnabled /t REG_DWORD /d 1 /f & reg add \"HKCU\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\GameDVR\" /v GameDVR_Enabled /t REG_DWORD /d 1 /f & reg add \"HKCU\\System\\GameConfigStore\" /v GameDVR_Enabled /t REG_DWORD /d 1 /f & reg delete \"HKLM\\SOFTWARE\\Policies\\Microsoft\\Windows\\GameDVR\" /v AllowGameDVR /f");
             }
         }
 

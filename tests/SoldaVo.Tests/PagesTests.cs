@@ -56,15 +56,21 @@ namespace SoldaVo.Tests
             Assert.StartsWith("powershell.exe -NoProfile -ExecutionPolicy Bypass -File " + Path.GetTempPath(), script);
             Assert.Contains("Set-Disk -Number $_.Number -IsWriteCacheEnabled $true", script);
 
+            // Unticking Game Bar lifts the machine policy that ticking set.
+            await WindowsStandIn.Record(() => Ui.Click(Switch(general, 11)));
+            Assert.EndsWith(" & reg delete HKLM\\SOFTWARE\\Policies\\Microsoft\\Windows\\GameDVR /v AllowGameDVR /f", await WindowsStandIn.Record(() => Ui.Click(Switch(general, 11))));
+
             // Every other switch of the four tweak pages reaches Windows too, both ways.
             foreach (var (_, type, _, switches) in Pages)
                 foreach (int number in switches)
                 {
                     var box = Switch(Page(tweaks, type), number);
-                    string on = await WindowsStandIn.Record(() => Ui.Click(box));
-                    string off = await WindowsStandIn.Record(() => Ui.Click(box));
+                    string on = WindowsStandIn.WithoutScriptPaths(await WindowsStandIn.Record(() => Ui.Click(box)));
+                    string off = WindowsStandIn.WithoutScriptPaths(await WindowsStandIn.Record(() => Ui.Click(box)));
                     Assert.Matches("^(cmd.exe /c (reg|powercfg|fsutil|schtasks) |powershell.exe -NoProfile)", on);
                     Assert.Matches("^(cmd.exe /c (reg|powercfg|fsutil|schtasks) |powershell.exe -NoProfile)", off);
+                    // Unticking puts back what ticking changed, except where the CPU page's tuned value is Windows' default.
+                    if (!(type == typeof(cpuPage) && new[] { 2, 6, 7 }.Contains(number))) Assert.NotEqual(on, off);
                 }
         }, 300);
 

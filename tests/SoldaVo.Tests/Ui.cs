@@ -186,6 +186,9 @@ namespace SoldaVo.Tests
             return string.Join("\n", Entries());
         }
 
+        /// <summary>The log with each script file's path left out, as every run writes a new one.</summary>
+        public static string WithoutScriptPaths(string log) => System.Text.RegularExpressions.Regex.Replace(log, @"\S+\.ps1", "script.ps1");
+
         /// <summary>Whether a cmd.exe or powershell.exe stand-in started by this process is still running.</summary>
         private static bool StandInsRunning()
         {
