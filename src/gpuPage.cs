@@ -245,7 +245,8 @@ namespace SoldaVo
                         FileName = "cmd.exe",
                         Arguments = $"/c {command}",
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     });
                 }
@@ -270,7 +271,8 @@ namespace SoldaVo
                         FileName = "powershell.exe",
                         Arguments = $"-NoProfile -ExecutionPolicy Bypass -File \"{ScriptFile.Write(script)}\"",
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     });
                 }
@@ -288,24 +290,28 @@ namespace SoldaVo
         private async void guna2CustomCheckBox1_Click(object sender, EventArgs e)
         {
             UpdateCounter();
+            string apply = guna2CustomCheckBox1.Checked ? "$true" : "$false";
             // In a verbatim C# string, a doubled quote becomes a single quote in the script. This
             // keeps the paths in PowerShell double quotes, so $drv and the PNP ID are expanded.
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $cls = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv""
-    New-ItemProperty -Path $cls -Name 'NotifySubscription' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $cls -Name 'NotifySubscription' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $cls -Name 'NotifySubscription' -ErrorAction SilentlyContinue }
 }");
         }
 
         private async void guna2CustomCheckBox2_Click(object sender, EventArgs e)
         {
             UpdateCounter();
+            string apply = guna2CustomCheckBox2.Checked ? "$true" : "$false";
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $cls = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv""
-    New-ItemProperty -Path $cls -Name 'IsComponentControl' -PropertyType Binary -Value ([byte[]](0x00, 0x00, 0x00, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $cls -Name 'IsComponentControl' -PropertyType Binary -Value ([byte[]](0x00, 0x00, 0x00, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $cls -Name 'IsComponentControl' -ErrorAction SilentlyContinue }
 }");
         }
 
@@ -382,6 +388,7 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
         {
 
             UpdateCounter();
+            string apply = guna2CustomCheckBox11.Checked ? "$true" : "$false";
             // New-ItemProperty fails when the target key is missing, so the UMD subkey is created
             // first when absent. -Force then overwrites a value that already exists.
             await RunPowerShellAsync(@"
@@ -389,7 +396,8 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $umd = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv\UMD""
     if (-not(Test-Path $umd)) { New-Item -Path $umd -Force | Out-Null }
-    New-ItemProperty -Path $umd -Name 'EnableTripleBuffering' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $umd -Name 'EnableTripleBuffering' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $umd -Name 'EnableTripleBuffering' -ErrorAction SilentlyContinue }
 }");
         }
 
@@ -397,14 +405,20 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
         {
 
             UpdateCounter();
+            string apply = guna2CustomCheckBox12.Checked ? "$true" : "$false";
             // Two values are written under UMD in one script run.
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $umd = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv\UMD""
     if (-not(Test-Path $umd)) { New-Item -Path $umd -Force | Out-Null }
-    New-ItemProperty -Path $umd -Name 'Tessellation_OPTION' -PropertyType Binary -Value ([byte[]](0x32, 0x00)) -Force
-    New-ItemProperty -Path $umd -Name 'Tessellation' -PropertyType Binary -Value ([byte[]](0x31, 0x00)) -Force
+    if (" + apply + @") {
+        New-ItemProperty -Path $umd -Name 'Tessellation_OPTION' -PropertyType Binary -Value ([byte[]](0x32, 0x00)) -Force
+        New-ItemProperty -Path $umd -Name 'Tessellation' -PropertyType Binary -Value ([byte[]](0x31, 0x00)) -Force
+    } else {
+        Remove-ItemProperty -Path $umd -Name 'Tessellation_OPTION' -ErrorAction SilentlyContinue
+        Remove-ItemProperty -Path $umd -Name 'Tessellation' -ErrorAction SilentlyContinue
+    }
 }");
         }
 
@@ -412,12 +426,14 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
         {
 
             UpdateCounter();
+            string apply = guna2CustomCheckBox13.Checked ? "$true" : "$false";
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $umd = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv\UMD""
     if (-not(Test-Path $umd)) { New-Item -Path $umd -Force | Out-Null }
-    New-ItemProperty -Path $umd -Name 'MLF' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $umd -Name 'MLF' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $umd -Name 'MLF' -ErrorAction SilentlyContinue }
 }");
         }
 
@@ -425,12 +441,14 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
         {
 
             UpdateCounter();
+            string apply = guna2CustomCheckBox14.Checked ? "$true" : "$false";
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $umd = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv\UMD""
     if (-not(Test-Path $umd)) { New-Item -Path $umd -Force | Out-Null }
-    New-ItemProperty -Path $umd -Name 'VSyncControl' -PropertyType Binary -Value ([byte[]](0x31, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $umd -Name 'VSyncControl' -PropertyType Binary -Value ([byte[]](0x31, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $umd -Name 'VSyncControl' -ErrorAction SilentlyContinue }
 }");
         }
 
@@ -438,12 +456,14 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
         {
 
             UpdateCounter();
+            string apply = guna2CustomCheckBox15.Checked ? "$true" : "$false";
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $umd = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv\UMD""
     if (-not(Test-Path $umd)) { New-Item -Path $umd -Force | Out-Null }
-    New-ItemProperty -Path $umd -Name 'TFQ' -PropertyType Binary -Value ([byte[]](0x32, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $umd -Name 'TFQ' -PropertyType Binary -Value ([byte[]](0x32, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $umd -Name 'TFQ' -ErrorAction SilentlyContinue }
 }");
         }
 
@@ -451,12 +471,14 @@ Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI
         {
 
             UpdateCounter();
+            string apply = guna2CustomCheckBox16.Checked ? "$true" : "$false";
             await RunPowerShellAsync(@"
 Get-CimInstance Win32_VideoController | Where-Object { $_.PNPDeviceID -like 'PCI\VEN_1002*' } | ForEach-Object {
     $drv = (Get-ItemProperty ""HKLM:\SYSTEM\ControlSet001\Enum\$($_.PNPDeviceID)"" -Name Driver).Driver
     $umd = ""HKLM:\SYSTEM\CurrentControlSet\Control\Class\$drv\UMD""
     if (-not(Test-Path $umd)) { New-Item -Path $umd -Force | Out-Null }
-    New-ItemProperty -Path $umd -Name 'TurboSync' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force
+    if (" + apply + @") { New-ItemProperty -Path $umd -Name 'TurboSync' -PropertyType Binary -Value ([byte[]](0x30, 0x00)) -Force }
+    else { Remove-ItemProperty -Path $umd -Name 'TurboSync' -ErrorAction SilentlyContinue }
 }");
         }
 

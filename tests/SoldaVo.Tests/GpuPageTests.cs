@@ -62,14 +62,19 @@ namespace SoldaVo.Tests
             {
                 Ui.Click(Ui.Field<Guna2GradientButton>(gpu, button));
                 var switches = VisibleSwitches(Ui.Field<VortexPanel>(gpu, vendor));
+                var on = new string[switches.Length];
                 for (int i = 0; i < switches.Length; i++)
                 {
-                    string on = await WindowsStandIn.Record(() => Ui.Click(switches[i]));
-                    Assert.Matches("^(cmd.exe /c reg |powershell.exe -NoProfile)", on);
+                    on[i] = WindowsStandIn.WithoutScriptPaths(await WindowsStandIn.Record(() => Ui.Click(switches[i])));
+                    Assert.Matches("^(cmd.exe /c reg |powershell.exe -NoProfile)", on[i]);
                     Assert.StartsWith("Used " + (i + 1) + " / ", used.Text);
                 }
-                foreach (var box in switches)
-                    Assert.Matches("^(cmd.exe /c reg |powershell.exe -NoProfile)", await WindowsStandIn.Record(() => Ui.Click(box)));
+                for (int i = 0; i < switches.Length; i++)
+                {
+                    string off = WindowsStandIn.WithoutScriptPaths(await WindowsStandIn.Record(() => Ui.Click(switches[i])));
+                    Assert.Matches("^(cmd.exe /c reg |powershell.exe -NoProfile)", off);
+                    Assert.NotEqual(on[i], off);
+                }
                 Assert.StartsWith("Used 0 / ", used.Text);
             }
         }, 300);
