@@ -37,7 +37,8 @@ namespace SoldaVo
                         FileName = "cmd.exe",
                         Arguments = "/c " + command,
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     });
                 }
@@ -56,7 +57,8 @@ namespace SoldaVo
                         FileName = "powershell.exe",
                         Arguments = "-NoProfile -ExecutionPolicy Bypass -File \"" + ScriptFile.Write(script) + "\"",
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     });
                 }
@@ -91,7 +93,7 @@ namespace SoldaVo
         {
             UpdateCounter();
             string flagValue = guna2CustomCheckBox2.Checked ? "122" : "126";
-            await RunCommandAsync("reg add \"HKCU\\Control Panel\\Accessibility\\Keyboard Response\" /v \"Flags\" /t REG_SZ /d \"" + flagValue + "\" /f");
+            await RunCommandAsync("reg add \"HKCU\\Control Panel\\Accessibility\\StickyKeys\" /v \"Flags\" /t REG_SZ /d \"" + flagValue + "\" /f");
         }
 
         // guna2CustomCheckBox3 — "Disable Toggle Keys"
