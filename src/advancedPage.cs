@@ -188,7 +188,8 @@ namespace SoldaVo
                         FileName = "cmd.exe",
                         Arguments = "/c " + command,
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas",
                     });
                 }
@@ -207,7 +208,8 @@ namespace SoldaVo
                         FileName = "powershell.exe",
                         Arguments = "-NoProfile -ExecutionPolicy Bypass -File \"" + ScriptFile.Write(script) + "\"",
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas",
                     });
                 }

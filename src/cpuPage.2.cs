@@ -42,7 +42,8 @@ namespace SoldaVo
                         FileName = "cmd.exe",
                         Arguments = "/c " + command,
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     });
                 }

@@ -116,7 +116,8 @@ namespace SoldaVo
                         FileName = "cmd.exe",
                         Arguments = "/c " + command,
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     };
                     Process.Start(psi);
@@ -140,7 +141,8 @@ namespace SoldaVo
                         FileName = "powershell.exe",
                         Arguments = "-NoProfile -ExecutionPolicy Bypass -File \"" + ScriptFile.Write(script) + "\"",
                         CreateNoWindow = true,
-                        UseShellExecute = false,
+                        UseShellExecute = true,
+                        WindowStyle = ProcessWindowStyle.Hidden,
                         Verb = "runas"
                     };
                     Process.Start(psi);
