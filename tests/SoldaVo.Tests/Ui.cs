@@ -123,6 +123,10 @@ namespace SoldaVo.Tests
             closed.Add(box);
             string text = (string)field.GetValue(box);
             box.BeginInvoke(new Action(box.Close));
+            // A box of another thread (SignIn shows its boxes from a pool thread) ends its modal loop
+            // there. Mono keeps one modal stack and text-layout cache for all threads, so the test
+            // goes on only once that loop has ended.
+            if (box.InvokeRequired) await Until(() => !box.Modal, "the message box \"" + caption + "\" to close", seconds);
             return text;
         }
 
