@@ -51,62 +51,58 @@ namespace SoldaVo
             });
         }
 
-        // Each switch sets the processor power setting its card names on the active scheme (checked:
-        // the tuned value, unchecked: Windows' default) and applies the scheme.
+        /// <summary>Sets a processor power setting on the active scheme and applies the scheme.</summary>
+        private Task SetProcessorValueAsync(string setting, string value) =>
+            RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor {setting} {value} & powercfg /setactive scheme_current");
+
+        // Each switch sets the processor power setting its card names (checked: the tuned value,
+        // unchecked: Windows' default). Where the tuned value is Windows' default, both states write it.
         private async void guna2CustomCheckBox1_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox1.Checked ? "100" : "10";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor CPMINCORES {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("CPMINCORES", guna2CustomCheckBox1.Checked ? "100" : "10");
         }
 
         private async void guna2CustomCheckBox2_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox2.Checked ? "100" : "100";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor CPMAXCORES {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("CPMAXCORES", "100");
         }
 
         private async void guna2CustomCheckBox3_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox3.Checked ? "100" : "5";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PROCTHROTTLEMIN {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PROCTHROTTLEMIN", guna2CustomCheckBox3.Checked ? "100" : "5");
         }
 
         private async void guna2CustomCheckBox4_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox4.Checked ? "1" : "0";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor IDLEDISABLE {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("IDLEDISABLE", guna2CustomCheckBox4.Checked ? "1" : "0");
         }
 
         private async void guna2CustomCheckBox5_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox5.Checked ? "2" : "1";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFBOOSTMODE {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFBOOSTMODE", guna2CustomCheckBox5.Checked ? "2" : "1");
         }
 
         private async void guna2CustomCheckBox6_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox6.Checked ? "100" : "100";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PROCTHROTTLEMAX {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PROCTHROTTLEMAX", "100");
         }
 
         private async void guna2CustomCheckBox7_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox7.Checked ? "1" : "1";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFAUTONOMOUS {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFAUTONOMOUS", "1");
         }
 
         private async void guna2CustomCheckBox8_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox8.Checked ? "0" : "50";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFEPP {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFEPP", guna2CustomCheckBox8.Checked ? "0" : "50");
         }
 
         private async void guna2CustomCheckBox9_Click(object sender, EventArgs e)
@@ -119,50 +115,43 @@ namespace SoldaVo
         private async void guna2CustomCheckBox10_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox10.Checked ? "10" : "20";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFDECTHRESHOLD {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFDECTHRESHOLD", guna2CustomCheckBox10.Checked ? "10" : "20");
         }
 
         private async void guna2CustomCheckBox11_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox11.Checked ? "10" : "60";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFINCTHRESHOLD {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFINCTHRESHOLD", guna2CustomCheckBox11.Checked ? "10" : "60");
         }
 
         private async void guna2CustomCheckBox12_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox12.Checked ? "1" : "0";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFDECPOL {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFDECPOL", guna2CustomCheckBox12.Checked ? "1" : "0");
         }
 
         private async void guna2CustomCheckBox13_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox13.Checked ? "2" : "0";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor PERFINCPOL {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("PERFINCPOL", guna2CustomCheckBox13.Checked ? "2" : "0");
         }
 
         private async void guna2CustomCheckBox14_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox14.Checked ? "20000" : "50000";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor IDLECHECK {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("IDLECHECK", guna2CustomCheckBox14.Checked ? "20000" : "50000");
         }
 
         private async void guna2CustomCheckBox15_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox15.Checked ? "100" : "60";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor IDLEPROMOTE {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("IDLEPROMOTE", guna2CustomCheckBox15.Checked ? "100" : "60");
         }
 
         private async void guna2CustomCheckBox16_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string value = guna2CustomCheckBox16.Checked ? "100" : "40";
-            await RunCommandAsync($"powercfg /setacvalueindex scheme_current sub_processor IDLEDEMOTE {value} & powercfg /setactive scheme_current");
+            await SetProcessorValueAsync("IDLEDEMOTE", guna2CustomCheckBox16.Checked ? "100" : "40");
         }
 
         protected override void Dispose(bool disposing)
