@@ -128,14 +128,14 @@ namespace SoldaVo
         }
 
         // guna2CustomCheckBox6 — "Disable USB Power Savings"
-        // PowerShell: Registry key path "HKLM:\SYSTEM\CurrentControlSet\Services\USB"
-        // Checked = value 1 (disable power saving)
-        // Unchecked = value 0 (enable power saving)
+        // PowerShell: the "Device Parameters" key of each device under "HKLM:\SYSTEM\CurrentControlSet\Enum\USB"
+        // Checked = EnhancedPowerManagementEnabled 0 (disable power saving)
+        // Unchecked = EnhancedPowerManagementEnabled 1 (enable power saving)
         private async void guna2CustomCheckBox6_Click(object sender, EventArgs e)
         {
             UpdateCounter();
-            string val = guna2CustomCheckBox6.Checked ? "1" : "0";
-            await RunPowerShellAsync("Set-ItemProperty -Path 'HKLM:\\SYSTEM\\CurrentControlSet\\Services\\USB' -Name 'DisableSelectiveSuspend' -Type DWord -Value " + val + " -ErrorAction SilentlyContinue");
+            string val = guna2CustomCheckBox6.Checked ? "0" : "1";
+            await RunPowerShellAsync("Get-ChildItem 'HKLM:\\SYSTEM\\CurrentControlSet\\Enum\\USB' -Recurse -ErrorAction SilentlyContinue | Where-Object PSChildName -eq 'Device Parameters' | ForEach-Object { Set-ItemProperty -Path $_.PSPath -Name EnhancedPowerManagementEnabled -Type DWord -Value " + val + " -ErrorAction SilentlyContinue }");
         }
 
         // guna2CustomCheckBox7 — "Ensures raw mouse movement" (1:1 pixel mouse movements)

@@ -56,10 +56,11 @@ namespace SoldaVo.Tests
             Assert.StartsWith("powershell.exe -NoProfile -ExecutionPolicy Bypass -File " + Path.GetTempPath(), script);
             Assert.Contains("Set-Disk -Number $_.Number -IsWriteCacheEnabled $true", script);
 
-            // Unticking Game Bar lifts the machine policy that ticking set; Sticky Keys writes its own key.
+            // Unticking Game Bar lifts the machine policy that ticking set; Sticky Keys and USB Power Savings write their own values.
             await WindowsStandIn.Record(() => Ui.Click(Switch(general, 11)));
             Assert.EndsWith(" & reg delete HKLM\\SOFTWARE\\Policies\\Microsoft\\Windows\\GameDVR /v AllowGameDVR /f", await WindowsStandIn.Record(() => Ui.Click(Switch(general, 11))));
             Assert.Equal("cmd.exe /c reg add \"HKCU\\Control Panel\\Accessibility\\StickyKeys\" /v Flags /t REG_SZ /d 122 /f", await WindowsStandIn.Record(() => Ui.Click(Switch(Page(tweaks, typeof(usbPage)), 2))));
+            Assert.Contains("-Name EnhancedPowerManagementEnabled -Type DWord -Value 0 ", await WindowsStandIn.Record(() => Ui.Click(Switch(Page(tweaks, typeof(usbPage)), 6))));
 
             // Every other switch of the four tweak pages reaches Windows too, both ways.
             foreach (var (_, type, _, switches) in Pages)
